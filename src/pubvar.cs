@@ -3175,9 +3175,7 @@ public class pubvar {
         int pos = outStr.IndexOf(">");
         int len = outStr.Length;
         outStr = outStr.Substring(pos + 1, len - pos - 1);
-        pos = outStr.IndexOf(">");
-        outStr = outStr.Substring(pos + 1, outStr.Length - pos - 1);
-        outStr = outStr.Substring(0, outStr.IndexOf("<"));
+        outStr = outStr.Substring(0, outStr.IndexOf("("));
         
         return outStr;
     }
