@@ -45,6 +45,38 @@ public class HelperTests
         Assert.Equal(1, Logout(pv));
     }
 
+    [Fact]
+    public void LogoutReachesTheServer()
+    {
+        string address = "127.0.0.1:" + FreePort();
+        var start = new ProcessStartInfo("dotnet", "PvqcServer.dll " + address)
+            { WorkingDirectory = System.AppContext.BaseDirectory, RedirectStandardOutput = true };
+        using Process server = Process.Start(start);
+        try
+        {
+            Assert.StartsWith("listening", server.StandardOutput.ReadLine());
+            pubvar.LogoutURL = "http://" + address + "/testing/loginOnline.php";
+            pubvar.saveCertURL = "http://" + address + "/testing/saveCertData.php";
+            pubvar.myMsg = string.Empty;
+            pubvar.yusedQtyFlag = 0;
+            pubvar.stringOfEmail = "mei@school.example";
+            pubvar.checksum = 7;
+            pubvar.myServerDate = "2026-12-11";
+            pubvar.atxt1 = "A123";
+            pubvar.xusedQty = 3;
+
+            Assert.Equal(2, Logout(pv));
+            Assert.NotEqual(pubvar.StrTable[88], pubvar.myMsg);
+            Assert.Equal("/testing/loginOnline.php email=mei@school.example online=0 chknum=7 usedDate=2026-12-11",
+                server.StandardOutput.ReadLine());
+            Assert.Equal("/testing/saveCertData.php xid=A123 xQty=3", server.StandardOutput.ReadLine());
+        }
+        finally
+        {
+            server.Kill();
+        }
+    }
+
     [Theory]
     [InlineData("mei.lin@school.example", false)]
     [InlineData("", true)]
