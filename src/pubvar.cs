@@ -278,8 +278,8 @@ public class pubvar {
     public static int[] grphScores = new int[7];
     public static bool ScoreAlreadySent;
 
-    public static string serverBaseAddr = "http://www.server-tw.example";
-    public static string serverBaseAddrSC = "http://www.server-cn.example/app2";
+    public static string serverBaseAddr = "https://www.server-tw.example";
+    public static string serverBaseAddrSC = "https://www.server-cn.example/app2";
     public static string HelpBaseAddr = "http://www2.help.example/directions/directions2-cht.php";
     public static string HelpBaseAddrSC = "http://www2.help.example/directions/directions2-chs.php";
     public static string serverAddr = serverBaseAddr + "/VQScore010";

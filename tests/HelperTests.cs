@@ -48,6 +48,8 @@ public class HelperTests
     [Fact]
     public void LogoutReachesTheServer()
     {
+        Assert.StartsWith("https://", pubvar.serverBaseAddr);
+        Assert.StartsWith("https://", pubvar.serverBaseAddrSC);
         string address = "127.0.0.1:" + FreePort();
         var start = new ProcessStartInfo("dotnet", "PvqcServer.dll " + address)
             { WorkingDirectory = System.AppContext.BaseDirectory, RedirectStandardOutput = true };
