@@ -397,7 +397,7 @@ public class pubvar {
         if (xitem < (mypicknum-1) && xitem >= 0)  { // total test number = (mypicknum-1)*6 
             if (myint > 2000) {
                 do { 
-                    j = UnityEngine.Random.Range (1, myint - 1); 
+                    j = UnityEngine.Random.Range (1, myint); 
                     if(pk && mydic.avoiditems[j]!=string.Empty){
                         mydic.xused[j]=true; //prevent from PK test items
                     }
@@ -408,9 +408,9 @@ public class pubvar {
                 while (mydic.xused [j] == true);
             }else {
                 do { 
-                    j = UnityEngine.Random.Range (1, myint - 1); 
+                    j = UnityEngine.Random.Range (1, myint); 
                     if(pk && mydic.avoiditems[j]!=string.Empty){
-                        mydic.xused[j]=true; //prevent from PK test items
+                        mydic.xtxused[j]=testnum; //prevent from PK test items
                     }
                     if(mydic.engword[j].Length<6 || mydic.engword[j]==mydic.engword[j].ToUpper()){
                         mydic.xtxused[j]=testnum; //prevent from too short or upper case only words
@@ -425,13 +425,13 @@ public class pubvar {
             myoptions[0] = j; 
             targetAvoidStr=mydic.avoiditems[j];
             if (pk==false){
-                do{ j = UnityEngine.Random.Range (1, myint - 1); } 
+                do{ j = UnityEngine.Random.Range (1, myint); } 
                 while(myoptions[0]==j || targetAvoidStr.Contains(mydic.engword[j])); 
 				myoptions[1] = j; 
-				do{ j = UnityEngine.Random.Range (1, myint - 1); }
+				do{ j = UnityEngine.Random.Range (1, myint); }
                 while (myoptions[0]==j || myoptions[1] == j || targetAvoidStr.Contains(mydic.engword[j])); 
 				myoptions[2] = j;
-				do{ j = UnityEngine.Random.Range (1, myint - 1); }
+				do{ j = UnityEngine.Random.Range (1, myint); }
                 while (myoptions[0]==j || myoptions[1] == j || myoptions[2] == j || targetAvoidStr.Contains(mydic.engword[j]));
 				myoptions[3] = j;
 				i = UnityEngine.Random.Range (1, 5);
@@ -482,7 +482,7 @@ public class pubvar {
 		
 	public void initMydic(int x)
 	{
-        int m=0;
+        int m=1;
         myint = myinttmp;
         mydic2.wid[1] = 1;
         mydic2.engword[1] = "sensor";
@@ -2928,7 +2928,7 @@ public class pubvar {
         mydic2.rankx[349] = 5;
         mydic2.preferitems[349] = string.Empty;
         /* store copy dic to dic */
-        for (i = 0; i < myint; i++)
+        for (i = 1; i < myint; i++)
         {
             switch (x)
             {  // difficulty level

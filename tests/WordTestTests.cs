@@ -34,8 +34,25 @@ public class WordTestTests
         Assert.Equal("pattern", pubvar.mydic.engword[349]);
 
         pv.initMydic(1);
-        Assert.Equal(140, pubvar.myint);
-        Assert.All(pubvar.mydic.rankx.Take(140), rank => Assert.Equal(2, rank));
+        Assert.Equal(141, pubvar.myint);
+        Assert.All(pubvar.mydic.rankx.Skip(1).Take(140), rank => Assert.Equal(2, rank));
+    }
+
+    [Fact]
+    public void GenItemsDrawsEveryWordOfTheLevel()
+    {
+        pv.initMydic(1);
+        var words = Enumerable.Range(1, pubvar.TotalNumVoc).Where(k => pubvar.mydic2.rankx[k] == 2)
+            .Select(k => pubvar.mydic2.engword[k]).Where(w => w.Length >= 6 && w != w.ToUpper());
+        var drawn = new HashSet<string>();
+        for (int round = 0; round < 5; round++)
+        {
+            pv.InitMyPick();
+            pubvar.xitem = 0;
+            while (pv.GenItems(false, 1))
+                drawn.Add(pubvar.mydic.engword[pubvar.myoptions[0]]);
+        }
+        Assert.Empty(words.Except(drawn));
     }
 
     [Fact]
