@@ -3484,10 +3484,10 @@ public class pubvar {
  	public static void PreventRemoteControl()
 	{
 		// TeamViewer
-		Process[] notepadCollection = Process.GetProcessesByName("TeamViewer");
-		foreach (Process notepad in notepadCollection )
+		Process[] teamViewerProcesses = Process.GetProcessesByName("TeamViewer");
+		foreach (Process teamViewer in teamViewerProcesses )
 		{
-			notepad.Kill();
+			teamViewer.Kill();
 		}
 	}
 
