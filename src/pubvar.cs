@@ -3012,8 +3012,7 @@ public class pubvar {
         if (xEnd) {
             oxs [2, tt] = (int)(timeLimit [tt] - timeRemaining);
 			if (oxs [0, tt] + oxs [1, tt] != mypicknum - 1) {
-				int tmp1 = mypicknum - 1 - (oxs [0, tt] + oxs [1, tt]);
-				oxs [1, tt] += tmp1;
+				oxs [1, tt] += mypicknum - 1 - (oxs [0, tt] + oxs [1, tt]);
 			}
         }
     }
@@ -3189,10 +3188,10 @@ public class pubvar {
         GUI.Label(new Rect(deltaW+40, 720, 440, 20), "<color=white>Email:</color>" + "<color=yellow>" + stringOfEmail + "</color>", guiStyle);
         if (xmode == 2)
         {
-            GUI.Label(new Rect(deltaW+460, 720, 300, 20), "<color=white>Name:</color>" + "<color=yellow>" + pubvar.FullName(1) + "</color>", guiStyle);
+            GUI.Label(new Rect(deltaW+460, 720, 300, 20), "<color=white>Name:</color>" + "<color=yellow>" + FullName(1) + "</color>", guiStyle);
         }
         else {
-            GUI.Label(new Rect(deltaW+460, 720, 300, 20), "<color=white>Name:</color>" + "<color=yellow>" +pubvar.myUserName + "</color>", guiStyle);
+            GUI.Label(new Rect(deltaW+460, 720, 300, 20), "<color=white>Name:</color>" + "<color=yellow>" +myUserName + "</color>", guiStyle);
         }
 
         GUI.Label(new Rect(deltaW+780, 720, 350, 20), "<color=white>Authentication Code:</color>" + "<color=yellow>" + (xmode == 2 ? "ON" : "OFF")+ "</color>", guiStyle);
@@ -3240,8 +3239,6 @@ public class pubvar {
 					int yourlen=0;
 
 					guiStyle.richText = true;
-					yourans=mypick.youranswer[tmp];
-					quizStr=xoopt1;
 					quizlen=quizStr.Length;
 					yourlen=yourans.Length;
 					if (quizlen == yourlen) { 
